@@ -452,6 +452,7 @@ namespace JPGTOVideo
                 run.StartInfo.UseShellExecute = true;
                 run.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                 run.Start();
+                run.WaitForExit();
                 status = "Converting images to video";
                 // loop until conversion is finished
                 bool finish = false;
