@@ -48,7 +48,7 @@ namespace JPGTOVideo
             posun = 0; 
             if (value.IndexOf(':') > 1) posun = Convert.ToInt32(value.Substring(0, value.IndexOf(':')));
             value = value.Substring(value.IndexOf(':')+1);
-            begin = begin + DateTime.Now.Add(new TimeSpan(posun * 10000000)).ToString(value.Substring(0, value.IndexOf("]]")));
+            begin = begin + DateTime.Now.Add(new TimeSpan(posun * 10000000L)).ToString(value.Substring(0, value.IndexOf("]]")));
             begin = begin + value.Substring(value.IndexOf("]]") + 2); 
             begin = getpath(begin); 
             return begin;
