@@ -41,7 +41,7 @@ public class JPGTOVideoTests
     public void StartInTheWindowConvertsAndSavesTheSettings()
     {
         string dir = Images("1.jpg", "2.jpg", "3.jpg");
-        using (Form1 form = new Form1())
+        using (Form1 form = new Form1 { settingsFile = dir + "settings.xml" })
         {
             form.Show();
             form.textBoxSourceDir.Text = dir + "src";
@@ -77,7 +77,8 @@ public class JPGTOVideoTests
         APPCOnfiguration settings = new APPCOnfiguration { sourceDir = dir + "src", destFile = dir + "video.avi", tempdir = dir + "temp/" };
         using (Stream stream = File.Create(dir + "settings.xml"))
             new XmlSerializer(typeof(APPCOnfiguration)).Serialize(stream, settings);
-        Application.Run(new Form1 { Params = new[] { dir + "settings.xml" } });
+        using (new System.Threading.Timer(state => Application.Exit(), null, 60000, Timeout.Infinite))
+            Application.Run(new Form1 { Params = new[] { dir + "settings.xml" } });
         Assert.True(File.Exists(dir + "video.avi"));
     }
 
