@@ -79,6 +79,7 @@ namespace JPGTOVideo
 				Bitmap map = new Bitmap((int)(pom * bmpImage.Width), (int)(pom * bmpImage.Height));
 				Graphics graf = Graphics.FromImage(map);
 				graf.DrawImage(bmpImage, 0, 0, map.Width, map.Height);
+				graf.Dispose();
 				bmpImage.Dispose();
 				bmpImage = null;
 				RotateFlipType rotd = RotateFlipType.RotateNoneFlipNone;
@@ -126,6 +127,8 @@ namespace JPGTOVideo
 				EncoderParameters ep = new EncoderParameters(1);
 				ep.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 90L);
 				map.Save(filename, GetEncoder(ImageFormat.Jpeg), ep);
+				map.Dispose();
+				ep.Dispose();
 			}
         }
 
