@@ -31,6 +31,22 @@ public class JPGTOVideoTests
         new FILERename(dir + "src", destination, false).thread.Join();
     }
 
+    // a conversion that fails: closes the messages it shows and counts them
+    static int Messages(string dir, string destination)
+    {
+        Form1.APPConfiguration.tempdir = dir + "temp/";
+        FILERename rename = new FILERename(dir + "src", destination, false);
+        int messages = 0;
+        while (!rename.thread.Join(500))
+            if (Application.OpenForms.Count > 0)
+            {
+                Form message = Application.OpenForms[0];
+                message.Invoke(new MethodInvoker(message.Close));
+                messages++;
+            }
+        return messages;
+    }
+
     static string Probe(string options, string file)
     {
         Process ffprobe = Process.Start(new ProcessStartInfo("ffprobe", "-v error " + options + " -of csv=p=0 \"" + file + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
@@ -122,6 +138,23 @@ public class JPGTOVideoTests
         Convert(dir, dir + "video.avi");
         Assert.True(File.Exists(dir + "video.avi"));
         Assert.Equal(new[] { "late3.jpg", "other.jpg" }, Array.ConvertAll(Directory.GetFiles(dir + "src"), Path.GetFileName));
+    }
+
+    [Fact]
+    public void FailuresAreToldAndTheOldVideoStays()
+    {
+        // no images: ffmpeg makes no video
+        string dir = Images();
+        File.WriteAllText(dir + "video.avi", "old");
+        Form1.APPConfiguration = new APPCOnfiguration();
+        Assert.Equal(1, Messages(dir, dir + "video.avi"));
+        Assert.Equal("old", File.ReadAllText(dir + "video.avi"));
+        // an image that software scale can't read: Start is enabled again
+        File.WriteAllText(dir + "src/1.jpg", "not an image");
+        Form1.APPConfiguration.SoftwareScale = true;
+        FILERename.status = "";
+        Assert.Equal(1, Messages(dir, dir + "video.avi"));
+        Assert.Equal("finish", FILERename.status);
     }
 
     [Fact]

@@ -318,6 +318,7 @@ namespace JPGTOVideo
                         catch(Exception ex)
                         {
                             MessageBox.Show("Error during preparing images. "+ex.Message);
+                            status = "finish";
                             return;
                         }
                     }
@@ -474,8 +475,15 @@ namespace JPGTOVideo
                     }
                 }
                 while (!finish);
-                File.Delete(destination);
-                File.Move(Form1.APPConfiguration.tempdir.Replace('\\', '/') + Path.GetFileName(destination), destination);
+                if (run.ExitCode == 0)
+                {
+                    File.Delete(destination);
+                    File.Move(Form1.APPConfiguration.tempdir.Replace('\\', '/') + Path.GetFileName(destination), destination);
+                }
+                else
+                {
+                    MessageBox.Show("Error during converting images to video.");
+                }
                 File.Delete(path + @"Data\ff.exe");
                 // delete temporary files
                 status = "Cleaning temporary directory";
