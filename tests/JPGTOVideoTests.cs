@@ -119,6 +119,7 @@ public class JPGTOVideoTests
         string html = File.ReadAllText(dir + "clip.html");
         Assert.Contains("<title>clip</title>", html);
         Assert.Contains("<source src=\"clip.webm\"", html);
+        Assert.EndsWith("</html>", html);
     }
 
     [Fact]

@@ -541,7 +541,7 @@ namespace JPGTOVideo
         </video>
     </center>
 </body>
-</html>'";
+</html>";
 
             html = html.Replace('\'', '"');
             html = html.Replace("%title%", Path.GetFileNameWithoutExtension(videoFile));
