@@ -40,15 +40,15 @@ namespace JPGTOVideo
         public string getpath(string value)
         {
             string begin;
-            int posun;
+            int offsetSeconds;
             if (value.IndexOf("[[") == -1) return value; 
             begin = value.Substring(0, value.IndexOf("[[")); 
             value = value.Substring(value.IndexOf("[[")+2); 
             value = value.Substring(value.IndexOf("=NOW")+4); 
-            posun = 0; 
-            if (value.IndexOf(':') > 1) posun = Convert.ToInt32(value.Substring(0, value.IndexOf(':')));
+            offsetSeconds = 0; 
+            if (value.IndexOf(':') > 1) offsetSeconds = Convert.ToInt32(value.Substring(0, value.IndexOf(':')));
             value = value.Substring(value.IndexOf(':')+1);
-            begin = begin + DateTime.Now.Add(new TimeSpan(posun * 10000000L)).ToString(value.Substring(0, value.IndexOf("]]")));
+            begin = begin + DateTime.Now.Add(new TimeSpan(offsetSeconds * 10000000L)).ToString(value.Substring(0, value.IndexOf("]]")));
             begin = begin + value.Substring(value.IndexOf("]]") + 2); 
             begin = getpath(begin); 
             return begin;
@@ -75,55 +75,55 @@ namespace JPGTOVideo
 				int max;
 				int min=Math.Min(2048,Math.Max(bmpImage.Width, bmpImage.Height));
 				max = Math.Max(bmpImage.Width, bmpImage.Height);
-				double pom = (double)min / (double)max;
-				Bitmap map = new Bitmap((int)(pom * bmpImage.Width), (int)(pom * bmpImage.Height));
-				Graphics graf = Graphics.FromImage(map);
-				graf.DrawImage(bmpImage, 0, 0, map.Width, map.Height);
-				graf.Dispose();
+				double scale = (double)min / (double)max;
+				Bitmap map = new Bitmap((int)(scale * bmpImage.Width), (int)(scale * bmpImage.Height));
+				Graphics graphics = Graphics.FromImage(map);
+				graphics.DrawImage(bmpImage, 0, 0, map.Width, map.Height);
+				graphics.Dispose();
 				bmpImage.Dispose();
 				bmpImage = null;
-				RotateFlipType rotd = RotateFlipType.RotateNoneFlipNone;
+				RotateFlipType rotateFlip = RotateFlipType.RotateNoneFlipNone;
 				if (Form1.APPConfiguration.FlipHorizontal && !Form1.APPConfiguration.FlipVertical)
 				{
 					switch (Form1.APPConfiguration.Rotate)
 					{
-						case 90: rotd = RotateFlipType.Rotate90FlipX; break;
-						case 180: rotd = RotateFlipType.Rotate180FlipX; break;
-						case 270: rotd = RotateFlipType.Rotate270FlipX; break;
-						default: rotd = RotateFlipType.RotateNoneFlipX; break;
+						case 90: rotateFlip = RotateFlipType.Rotate90FlipX; break;
+						case 180: rotateFlip = RotateFlipType.Rotate180FlipX; break;
+						case 270: rotateFlip = RotateFlipType.Rotate270FlipX; break;
+						default: rotateFlip = RotateFlipType.RotateNoneFlipX; break;
 					}
 				}
 				else if (!Form1.APPConfiguration.FlipHorizontal && Form1.APPConfiguration.FlipVertical)
 				{
 					switch (Form1.APPConfiguration.Rotate)
 					{
-						case 90: rotd = RotateFlipType.Rotate270FlipX; break;
-						case 180: rotd = RotateFlipType.RotateNoneFlipX; break;
-						case 270: rotd = RotateFlipType.Rotate90FlipX; break;
-						default: rotd = RotateFlipType.Rotate180FlipX; break;
+						case 90: rotateFlip = RotateFlipType.Rotate270FlipX; break;
+						case 180: rotateFlip = RotateFlipType.RotateNoneFlipX; break;
+						case 270: rotateFlip = RotateFlipType.Rotate90FlipX; break;
+						default: rotateFlip = RotateFlipType.Rotate180FlipX; break;
 					}
 				}
 				else if (Form1.APPConfiguration.FlipHorizontal && Form1.APPConfiguration.FlipVertical)
 				{
 					switch (Form1.APPConfiguration.Rotate)
 					{
-						case 90: rotd = RotateFlipType.Rotate270FlipNone; break;
-						case 180: rotd = RotateFlipType.RotateNoneFlipNone; break;
-						case 270: rotd = RotateFlipType.Rotate90FlipNone; break;
-						default: rotd = RotateFlipType.Rotate180FlipNone; break;
+						case 90: rotateFlip = RotateFlipType.Rotate270FlipNone; break;
+						case 180: rotateFlip = RotateFlipType.RotateNoneFlipNone; break;
+						case 270: rotateFlip = RotateFlipType.Rotate90FlipNone; break;
+						default: rotateFlip = RotateFlipType.Rotate180FlipNone; break;
 					}
 				}
 				else
 				{
 					switch (Form1.APPConfiguration.Rotate)
 					{
-						case 90: rotd = RotateFlipType.Rotate90FlipNone; break;
-						case 180: rotd = RotateFlipType.Rotate180FlipNone; break;
-						case 270: rotd = RotateFlipType.Rotate270FlipNone; break;
-						default: rotd = RotateFlipType.RotateNoneFlipNone; break;
+						case 90: rotateFlip = RotateFlipType.Rotate90FlipNone; break;
+						case 180: rotateFlip = RotateFlipType.Rotate180FlipNone; break;
+						case 270: rotateFlip = RotateFlipType.Rotate270FlipNone; break;
+						default: rotateFlip = RotateFlipType.RotateNoneFlipNone; break;
 					}
 				}
-				map.RotateFlip(rotd);
+				map.RotateFlip(rotateFlip);
 				EncoderParameters ep = new EncoderParameters(1);
 				ep.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 90L);
 				map.Save(filename, GetEncoder(ImageFormat.Jpeg), ep);
@@ -163,13 +163,13 @@ namespace JPGTOVideo
                 // get all files
                 string[] files = Directory.GetFiles(source, "*." + Form1.APPConfiguration.imageExtension, searchOption);
                 // filters files
-                string[] files2 = new string[files.Length];
+                string[] matchingFiles = new string[files.Length];
                 int count=0;
                 foreach (string s in files)
                 {
                     if (r.IsMatch(s))
                     {
-                        files2[count] = s;
+                        matchingFiles[count] = s;
                         count++;
                     }
                 }
@@ -178,7 +178,7 @@ namespace JPGTOVideo
 
                 for(int i=0;i<count;++i)
                 {
-                    files[i] = files2[i];
+                    files[i] = matchingFiles[i];
                 }
                 switch (Form1.APPConfiguration.sortBy)
                 {
@@ -325,10 +325,10 @@ namespace JPGTOVideo
                 }
                 // convert  images to video
                 double frInt = Form1.APPConfiguration.fps;
-                int callabis = 4;
+                int outputFps = 4;
                 if (Form1.APPConfiguration.fps >= 2)
                 {
-                    callabis = (int)Math.Round(Form1.APPConfiguration.fps);
+                    outputFps = (int)Math.Round(Form1.APPConfiguration.fps);
                 }
                 string args = " -r " + frInt.ToString().Replace(",", ".") +
                     " -i \"" + @Form1.APPConfiguration.tempdir.Replace('\\', '/') + "%08d." + Form1.APPConfiguration.imageExtension + "\""; 
@@ -423,7 +423,7 @@ namespace JPGTOVideo
                 {
                     args = args + " -threads " + Form1.APPConfiguration.CPUThreads.ToString() + " ";
                 }
-                args = args + " -r " + callabis;
+                args = args + " -r " + outputFps;
 
                 switch (Form1.APPConfiguration.videocodec)
                 {
@@ -444,9 +444,9 @@ namespace JPGTOVideo
                     Assembly myAssembly = Assembly.GetExecutingAssembly();
                     string[] ssss = myAssembly.GetManifestResourceNames();
                     ResourceManager resManager = new ResourceManager("JPGTOVideo.Properties.Resources", myAssembly);
-                    byte[] fff = (byte[])resManager.GetObject("ff");		
+                    byte[] ffBytes = (byte[])resManager.GetObject("ff");		
                     Stream stream = new FileStream(path + @"Data\ff.exe", FileMode.Create);
-                    stream.Write(fff, 0, fff.Length);
+                    stream.Write(ffBytes, 0, ffBytes.Length);
                     stream.Close();
                 }
                 System.Diagnostics.Process run = new System.Diagnostics.Process();

@@ -9,13 +9,13 @@ namespace JPGTOVideo
         /// The main entry point for the application.
         /// </summary>
         [STAThread]
-        static void Main(string[] p)
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Form1 fff = new Form1();
-            fff.Params = p;
-            Application.Run(fff);
+            Form1 form = new Form1();
+            form.Params = args;
+            Application.Run(form);
         }
     }
 }
