@@ -433,7 +433,7 @@ namespace JPGTOVideo
                     case 2: args += " -vcodec flv "; break;
                     case 3: args += " "; break;
                     case 4: args += " -f webm -vcodec libvpx "; break;
-                    case 5: args += " -f webm -vcodec libvpx "; createHTMLFileFroWebM(destination); break;
+                    case 5: args += " -f webm -vcodec libvpx "; createHTMLFileForWebM(destination); break;
                 }
                 args +=
                  @"""" + @Form1.APPConfiguration.tempdir.Replace('\\', '/') + Path.GetFileName(destination) + @"""";
@@ -508,7 +508,7 @@ namespace JPGTOVideo
         }
 
 
-        public void createHTMLFileFroWebM(string videoFile)
+        public void createHTMLFileForWebM(string videoFile)
         {
             // video name %video%
             // title %title%
