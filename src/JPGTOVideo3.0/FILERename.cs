@@ -48,7 +48,7 @@ namespace JPGTOVideo
             offsetSeconds = 0; 
             if (value.IndexOf(':') > 1) offsetSeconds = Convert.ToInt32(value.Substring(0, value.IndexOf(':')));
             value = value.Substring(value.IndexOf(':')+1);
-            begin = begin + DateTime.Now.Add(new TimeSpan(offsetSeconds * 10000000L)).ToString(value.Substring(0, value.IndexOf("]]")));
+            begin = begin + DateTime.Now.Add(new TimeSpan(offsetSeconds * TimeSpan.TicksPerSecond)).ToString(value.Substring(0, value.IndexOf("]]")));
             begin = begin + value.Substring(value.IndexOf("]]") + 2); 
             begin = getpath(begin); 
             return begin;
@@ -75,7 +75,7 @@ namespace JPGTOVideo
 				int max;
 				int min=Math.Min(2048,Math.Max(bmpImage.Width, bmpImage.Height));
 				max = Math.Max(bmpImage.Width, bmpImage.Height);
-				double scale = (double)min / (double)max;
+				double scale = (double)min / max;
 				Bitmap map = new Bitmap((int)(scale * bmpImage.Width), (int)(scale * bmpImage.Height));
 				Graphics graphics = Graphics.FromImage(map);
 				graphics.DrawImage(bmpImage, 0, 0, map.Width, map.Height);
@@ -324,14 +324,13 @@ namespace JPGTOVideo
                     }
                 }
                 // convert  images to video
-                double frInt = Form1.APPConfiguration.fps;
                 int outputFps = 4;
                 if (Form1.APPConfiguration.fps >= 2)
                 {
                     outputFps = (int)Math.Round(Form1.APPConfiguration.fps);
                 }
-                string args = " -r " + frInt.ToString().Replace(",", ".") +
-                    " -i \"" + @Form1.APPConfiguration.tempdir.Replace('\\', '/') + "%08d." + Form1.APPConfiguration.imageExtension + "\""; 
+                string args = " -r " + Form1.APPConfiguration.fps.ToString().Replace(",", ".") +
+                    " -i \"" + Form1.APPConfiguration.tempdir.Replace('\\', '/') + "%08d." + Form1.APPConfiguration.imageExtension + "\""; 
                 args += " -an -y ";
                 if (Form1.APPConfiguration.kbitrate > 0)
                 {
@@ -436,13 +435,12 @@ namespace JPGTOVideo
                     case 5: args += " -f webm -vcodec libvpx "; createHTMLFileForWebM(destination); break;
                 }
                 args +=
-                 @"""" + @Form1.APPConfiguration.tempdir.Replace('\\', '/') + Path.GetFileName(destination) + @"""";
+                 @"""" + Form1.APPConfiguration.tempdir.Replace('\\', '/') + Path.GetFileName(destination) + @"""";
                 // extract process from resource
                 if (!File.Exists(path + @"Data\ff.exe"))
                 {
                     Directory.CreateDirectory(path + @"Data");
                     Assembly myAssembly = Assembly.GetExecutingAssembly();
-                    string[] ssss = myAssembly.GetManifestResourceNames();
                     ResourceManager resManager = new ResourceManager("JPGTOVideo.Properties.Resources", myAssembly);
                     byte[] ffBytes = (byte[])resManager.GetObject("ff");		
                     Stream stream = new FileStream(path + @"Data\ff.exe", FileMode.Create);
